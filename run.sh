@@ -1,0 +1,46 @@
+#!/usr/bin/env bash
+# ./run.sh test   installs what is missing, builds, runs the tests
+# ./run.sh start  installs what is missing, builds, serves http://localhost:8080/PurchaseOrderService.svc until stopped
+set -euo pipefail
+cd "$(dirname "$0")"
+top=$PWD
+app=$top/src/PurchaseOrder
+
+install() {
+  local missing=()
+  command -v mono >/dev/null || missing+=(mono-complete)
+  command -v fastcgi-mono-server4 >/dev/null || missing+=(mono-fastcgi-server4)
+  command -v nginx >/dev/null || missing+=(nginx-light)
+  if [ ${#missing[@]} -gt 0 ]; then
+    apt-get update
+    DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends "${missing[@]}"
+  fi
+}
+
+case "${1:-}" in
+  test)
+    install
+    dotnet build tests/PurchaseOrder.Tests -nologo -v quiet
+    out=$(mktemp)
+    status=0
+    mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
+      tests/PurchaseOrder.Tests/bin/PurchaseOrder.Tests.dll | tee "$out" || status=$?
+    sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \2 \3/p' "$out" |
+      { read -r total errors failed && echo "$((total - failed)) passed, $((failed + errors)) failed"; }
+    exit $status
+    ;;
+  start)
+    install
+    dotnet build src/PurchaseOrder -nologo -v quiet
+    run=$(mktemp -d)
+    sed -e "s|@APP@|$app|" -e "s|@RUN@|$run|" nginx.conf > "$run/nginx.conf"
+    fastcgi-mono-server4 /applications=/:"$app" /socket=tcp:127.0.0.1:9000 &
+    trap 'kill $! 2>/dev/null' EXIT
+    echo "Serving http://localhost:8080/PurchaseOrderService.svc (Ctrl-C stops)"
+    nginx -c "$run/nginx.conf"
+    ;;
+  *)
+    echo "usage: ./run.sh test|start" >&2
+    exit 2
+    ;;
+esac
