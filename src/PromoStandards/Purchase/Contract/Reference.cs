@@ -452,6 +452,7 @@ namespace PromoStandards.Purchase.Contract {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/PO/1.0.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.promostandards.org/WSDL/PO/1.0.0/", IsNullable=false)]
     public partial class GetSupportedOrderTypesRequest {
     }
     
@@ -498,6 +499,7 @@ namespace PromoStandards.Purchase.Contract {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/PO/1.0.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.promostandards.org/WSDL/PO/1.0.0/", IsNullable=false)]
     public partial class SendPORequest {
         
         /// <remarks/>
