@@ -11,15 +11,26 @@ install() {
   command -v mono >/dev/null || missing+=(mono-complete)
   command -v fastcgi-mono-server4 >/dev/null || missing+=(mono-fastcgi-server4)
   command -v nginx >/dev/null || missing+=(nginx-light)
+  command -v mariadbd >/dev/null || missing+=(mariadb-server)
   if [ ${#missing[@]} -gt 0 ]; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends "${missing[@]}"
   fi
 }
 
+# Starts MariaDB where it is not running, and creates the database and its user from the script.
+database() {
+  mysqladmin ping >/dev/null 2>&1 || service mariadb start
+  mysql -e "CREATE DATABASE IF NOT EXISTS BrivoVioPurchaseOrders;
+    CREATE USER IF NOT EXISTS 'purchaseorder'@'localhost' IDENTIFIED BY 'purchaseorder';
+    GRANT ALL ON BrivoVioPurchaseOrders.* TO 'purchaseorder'@'localhost';"
+  mysql BrivoVioPurchaseOrders < "$app/App_Data/BrivoVioPurchaseOrders.sql"
+}
+
 case "${1:-}" in
   test)
     install
+    database
     dotnet build tests/PurchaseOrder.Tests -nologo -v quiet
     out=$(mktemp)
     status=0
@@ -31,6 +42,7 @@ case "${1:-}" in
     ;;
   start)
     install
+    database
     dotnet build src/PurchaseOrder -nologo -v quiet
     run=$(mktemp -d)
     sed -e "s|@APP@|$app|" -e "s|@RUN@|$run|" nginx.conf > "$run/nginx.conf"
