@@ -180,7 +180,7 @@ namespace PurchaseOrder
                         {
 
                             //Add Shipto
-                            entity.usp_insertShipTo(request.SendPORequest.PO.ShipmentArray[count].ShipTo.shipmentId, shipToIdentity);
+                            entity.usp_insertShipTo(Convert.ToInt32(shipmentIdentity.Value), shipToIdentity);
 
                             //Add ContactDetail
                             entity.usp_insertContactDetail(0, 0, Convert.ToInt32(shipToIdentity.Value),
@@ -315,7 +315,7 @@ namespace PurchaseOrder
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.description,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.instructions,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.totalStitchCount,
-                                        request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].decorationId,
+                                        Convert.ToInt32(decorationIdentity.Value),
                                         artworkIdentity);
 
 
@@ -335,6 +335,12 @@ namespace PurchaseOrder
 
                                     //Layers
                                     innerInner.insert_Layers(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.colorSystem.ToString(), Convert.ToInt32(artworkIdentity.Value), layerIdentity);
+                                    for (var layerCount = 0; layerCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray.Count(predicate: c => true); layerCount++)
+                                    {
+                                        innerInner.usp_InsertLayerOrStop(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].nameOrNumber,
+                                        request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].description,
+                                        request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].color, Convert.ToInt32(layerIdentity.Value));
+                                    }
 
 
                                     //Typeset

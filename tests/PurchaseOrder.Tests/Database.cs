@@ -2,6 +2,10 @@ using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
 using MySqlConnector;
 
+// One test at a time: under Mono, Entity Framework's first lookups of the registered ADO.NET provider
+// (DbProviderFactories.GetFactory) fail now and then when several threads make them at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PurchaseOrder.Tests
 {
     /// <summary>

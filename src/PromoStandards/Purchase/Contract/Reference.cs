@@ -719,9 +719,6 @@ namespace PromoStandards.Purchase.Contract {
         
         /// <remarks/>
         public ContactDetails ContactDetails;
-        
-        /// <remarks/>
-        public int shipmentId;
     }
     
     /// <remarks/>

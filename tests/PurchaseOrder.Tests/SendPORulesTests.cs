@@ -1,0 +1,59 @@
+using System;
+using Xunit;
+
+namespace PurchaseOrder.Tests
+{
+    /// <summary>
+    /// The rules that sendPO rests on: Insert/Update by orderNumber, customer pickup, a digital proof that is not
+    /// required, and an order that the database refuses.
+    /// </summary>
+    public class SendPORulesTests
+    {
+        [Fact]
+        public void TheSameOrderNumberSentTwiceLeavesOneOrder()
+        {
+            var orderNumber = Orders.NewOrderNumber();
+
+            var first = new PurchaseOrderService().sendPO(Orders.Full(orderNumber)).SendPOResponse.transactionId;
+            var second = new PurchaseOrderService().sendPO(Orders.Full(orderNumber)).SendPOResponse.transactionId;
+
+            Assert.Equal(first, second);
+            Assert.Equal(1, Database.Count("SELECT COUNT(*) FROM PurchaseOrder WHERE OrderNumber = @p0", orderNumber));
+        }
+
+        [Fact]
+        public void ACustomerPickupStoresNoShipTo()
+        {
+            var request = Orders.Full(Orders.NewOrderNumber());
+            request.SendPORequest.PO.ShipmentArray[0].ShipTo.customerPickup = true;
+
+            var order = Convert.ToInt32(new PurchaseOrderService().sendPO(request).SendPOResponse.transactionId);
+
+            Assert.Equal(2, Database.Count("SELECT COUNT(*) FROM Shipment WHERE PurchaseOrderId = @p0", order));
+            Assert.Equal(0, Database.Count("SELECT COUNT(*) FROM Shipment s JOIN ShipTo t ON t.ShipmentId = s.Id WHERE s.PurchaseOrderId = @p0", order));
+        }
+
+        [Fact]
+        public void ADigitalProofNotRequiredStoresNoAddresses()
+        {
+            var request = Orders.Full(Orders.NewOrderNumber());
+            request.SendPORequest.PO.DigitalProof.required = false;
+
+            var order = Convert.ToInt32(new PurchaseOrderService().sendPO(request).SendPOResponse.transactionId);
+
+            Assert.Equal(1, Database.Count("SELECT COUNT(*) FROM DigitalProof WHERE PurchaseOrderId = @p0 AND NOT Required", order));
+            Assert.Equal(0, Database.Count("SELECT COUNT(*) FROM DigitalProof p JOIN DigitalProofAddress a ON a.DigitalProofId = p.Id WHERE p.PurchaseOrderId = @p0", order));
+        }
+
+        [Fact]
+        public void AnOrderWithoutOrderNumberFailsAndStoresNoOrder()
+        {
+            var marker = Orders.NewOrderNumber();
+            var request = Orders.Full(marker);
+            request.SendPORequest.PO.orderNumber = null;
+
+            Assert.ThrowsAny<Exception>(() => new PurchaseOrderService().sendPO(request));
+            Assert.Equal(0, Database.Count("SELECT COUNT(*) FROM PurchaseOrder WHERE PromoCode = @p0", marker));
+        }
+    }
+}
