@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# ./run.sh test   installs what is missing, builds, runs the tests
-# ./run.sh start  installs what is missing, builds, serves http://localhost:8080/PurchaseOrderService.svc until stopped
+# ./run.sh test   installs what is missing, starts MariaDB with the schema, builds, runs the tests
+# ./run.sh start  installs what is missing, starts MariaDB with the schema, builds, serves http://localhost:8080/PurchaseOrderService.svc until stopped
 set -euo pipefail
 cd "$(dirname "$0")"
 top=$PWD
