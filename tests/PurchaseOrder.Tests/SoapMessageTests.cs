@@ -32,7 +32,7 @@ namespace PurchaseOrder.Tests
             var order = Database.Scalar("SELECT Id FROM PurchaseOrder WHERE OrderNumber = @p0", orderNumber);
             Assert.Contains("<SendPOResponse xmlns=\"http://www.promostandards.org/WSDL/PO/1.0.0/\">", answer);
             Assert.Contains("<transactionId>" + order + "</transactionId>", answer);
-            Assert.Equal(1, Database.Count("SELECT COUNT(*) FROM LineItem l JOIN Part p ON p.LineItemId = l.Id WHERE l.PurchaseOrderId = @p0 AND p.PartId = 'MUG-11-WHT'", order));
+            Assert.Equal(1, Database.Count("SELECT COUNT(*) FROM LineItem l JOIN Part p ON p.LineItemId = l.Id WHERE l.PurchaseOrderId = @p0 AND p.PartId = @p1", order, "MUG-11-WHT"));
         }
     }
 }
