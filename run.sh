@@ -45,6 +45,7 @@ case "${1:-}" in
     database
     dotnet build src/PurchaseOrder -nologo -v quiet
     run=$(mktemp -d)
+    chmod 755 "$run"  # nginx workers run as nobody and keep large request bodies here
     sed -e "s|@APP@|$app|" -e "s|@RUN@|$run|" nginx.conf > "$run/nginx.conf"
     fastcgi-mono-server4 /applications=/:"$app" /socket=tcp:127.0.0.1:9000 &
     trap 'kill $! 2>/dev/null' EXIT
