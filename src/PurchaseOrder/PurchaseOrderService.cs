@@ -286,7 +286,7 @@ namespace PurchaseOrder
                                 inner.usp_insertQuantity(
                                                         request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray[chargeCount].Quantity.value,
                                                         request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray[chargeCount].Quantity.uom.ToString(),
-                                                        Convert.ToInt32(lastIndex.Value), 4);
+                                                        Convert.ToInt32(configurationIdentity.Value), 4);
                             }
                         }
 
@@ -380,7 +380,7 @@ namespace PurchaseOrder
                                 inner.usp_insertQuantity(
                                                         request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].Quantity.value,
                                                         request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].Quantity.uom.ToString(),
-                                                        Convert.ToInt32(lastIndex.Value), 3);
+                                                        Convert.ToInt32(lineItemIdentity.Value), 3);
                             }
                         }
                     }

@@ -150,6 +150,7 @@ CREATE TABLE IF NOT EXISTS Charge (
   ConfigurationId INT
 );
 
+-- PoId is the identity of the quantity's parent: a part's line item (QuantityMapId 3) or a charge's configuration (4).
 CREATE TABLE IF NOT EXISTS Quantity (
   Id INT AUTO_INCREMENT PRIMARY KEY,
   Value DECIMAL(18,4) NOT NULL,
