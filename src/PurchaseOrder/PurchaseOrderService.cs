@@ -87,7 +87,7 @@ namespace PurchaseOrder
                 {
 
                     //Insert Contact Detail - Inserting the contacts related to particular order
-                    for (var count = 0; count < request.SendPORequest.PO.OrderContactArray.Count(c => true); count++)
+                    for (var count = 0; count < (request.SendPORequest.PO.OrderContactArray?.Count(c => true) ?? 0); count++)
                     {
                         entities.usp_InsertContact(
                             request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Art ? "Art" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Bill ? "Bill" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Expeditor ? "Expeditor" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Order ? "Order" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Sales ? "Sales" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Sold ? "Sold" : "",
@@ -107,7 +107,7 @@ namespace PurchaseOrder
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.city,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.region,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.postalCode,
-                            request.SendPORequest.PO.OrderContactArray[count].ContactDetails.country.ToString(),
+                            request.SendPORequest.PO.OrderContactArray[count].ContactDetails.country,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.email,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.phone,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.comments);
@@ -119,7 +119,7 @@ namespace PurchaseOrder
 
 
                 //Inserting Tax Info related to order
-                for (var count = 0; count < request.SendPORequest.PO.TaxInformationArray.Count(c => true); count++)
+                for (var count = 0; count < (request.SendPORequest.PO.TaxInformationArray?.Count(c => true) ?? 0); count++)
                 {
                     for (var recCount = 0; recCount < request.SendPORequest.PO.TaxInformationArray[count].taxJurisdiction.Count(c => true); recCount++)
                     {
@@ -143,6 +143,7 @@ namespace PurchaseOrder
                             shipmentIdentity);
                     }
 
+                    if (request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount != null)
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
                         //Third Party Account Info
@@ -154,6 +155,7 @@ namespace PurchaseOrder
                     }
 
 
+                    if (request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount != null)
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
                         //Third Party Additional Inofrmation
@@ -166,7 +168,7 @@ namespace PurchaseOrder
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.city,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.region,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.postalCode,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.country.ToString(),
+                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.country,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.email,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.phone,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.comments);
@@ -192,7 +194,7 @@ namespace PurchaseOrder
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.city,
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.region,
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.postalCode,
-                                request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.country.ToString(),
+                                request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.country,
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.email,
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.phone,
                                 request.SendPORequest.PO.ShipmentArray[count].ShipTo.ContactDetails.comments);
@@ -211,9 +213,10 @@ namespace PurchaseOrder
                 }
 
                 //Add Digital Proof - Required
+                if (request.SendPORequest.PO.DigitalProof != null)
                 db.usp_InsertDigitalProof(request.SendPORequest.PO.DigitalProof.required, Convert.ToInt32(lastIndex.Value), digiProofIdentity);
                 //Add Digital Proof Address
-                if (request.SendPORequest.PO.DigitalProof.required)
+                if (request.SendPORequest.PO.DigitalProof?.required == true)
                 {
                     for (var count = 0; count < request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray.Count(predicate: c => true); count++)
                     {
@@ -253,11 +256,13 @@ namespace PurchaseOrder
                     }
 
                     //Programs
+                    if (request.SendPORequest.PO.LineItemArray[count].Program != null)
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
                         entity.usp_insertProgram(request.SendPORequest.PO.LineItemArray[count].Program.id, request.SendPORequest.PO.LineItemArray[count].Program.name, Convert.ToInt32(lineItemIdentity.Value));
                     }
 
+                    if (request.SendPORequest.PO.LineItemArray[count].Configuration != null)
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
                         //Configurations
@@ -270,7 +275,7 @@ namespace PurchaseOrder
 
 
                         //Charges
-                        for (var chargeCount = 0; chargeCount < request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray.Count(predicate: c => true); chargeCount++)
+                        for (var chargeCount = 0; chargeCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray?.Count(predicate: c => true) ?? 0); chargeCount++)
                         {
                             entity.usp_insertCharge(
                                 request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray[chargeCount].chargeId.ToString(),
@@ -294,7 +299,7 @@ namespace PurchaseOrder
 
 
                         //Location configuration
-                        for (var locationCount = 0; locationCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray.Count(predicate: c => true); locationCount++)
+                        for (var locationCount = 0; locationCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray?.Count(predicate: c => true) ?? 0); locationCount++)
                         {
                             entity.usp_insertLocation(
                                 request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].locationLinkId,
@@ -320,11 +325,12 @@ namespace PurchaseOrder
 
 
                                     //Artwork file
-                                    for (var artworkCount = 0; artworkCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray.Count(predicate: c => true); artworkCount++)
+                                    for (var artworkCount = 0; artworkCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray?.Count(predicate: c => true) ?? 0); artworkCount++)
                                     {
                                         innerInner.usp_insertArtworkFile(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].fileName, request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].fileLocation, request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].transportMechanism.ToString(), request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].artworkType.ToString(), Convert.ToInt32(artworkIdentity.Value));
                                     }
                                     //Dimensions
+                                    if (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Dimensions != null)
                                     innerInner.usp_insertDimensions(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Dimensions.geometry.ToString(),
                                     request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Dimensions.useMaxLocationDimensions,
                                     request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Dimensions.height,
@@ -334,8 +340,9 @@ namespace PurchaseOrder
 
 
                                     //Layers
+                                    if (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers != null)
                                     innerInner.insert_Layers(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.colorSystem.ToString(), Convert.ToInt32(artworkIdentity.Value), layerIdentity);
-                                    for (var layerCount = 0; layerCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray.Count(predicate: c => true); layerCount++)
+                                    for (var layerCount = 0; layerCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers?.LayerOrStopArray.Count(predicate: c => true) ?? 0); layerCount++)
                                     {
                                         innerInner.usp_InsertLayerOrStop(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].nameOrNumber,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].description,
@@ -344,7 +351,7 @@ namespace PurchaseOrder
 
 
                                     //Typeset
-                                    for (var typeSet = 0; typeSet < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray.Count(predicate: c => true); typeSet++)
+                                    for (var typeSet = 0; typeSet < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray?.Count(predicate: c => true) ?? 0); typeSet++)
                                     {
                                         innerInner.usp_insertTypeset(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray[typeSet].sequenceNumber,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray[typeSet].value,
@@ -362,7 +369,7 @@ namespace PurchaseOrder
                     //Part
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
-                        for (var partCount = 0; partCount < request.SendPORequest.PO.LineItemArray[count].PartArray.Count(predicate: c => true); partCount++)
+                        for (var partCount = 0; partCount < (request.SendPORequest.PO.LineItemArray[count].PartArray?.Count(predicate: c => true) ?? 0); partCount++)
                         {
                             entity.usp_insertPart(request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].partGroup,
                                 request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].partId,
@@ -371,7 +378,7 @@ namespace PurchaseOrder
                                 request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].description,
                                 request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].unitPrice,
                                 request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].extendedPrice,
-                                Convert.ToInt32(request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].locationLinkId[0]),
+                                request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].locationLinkId?[0],
                                 Convert.ToInt32(lineItemIdentity.Value));
 
                             //Quantity
