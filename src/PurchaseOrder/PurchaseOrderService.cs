@@ -133,7 +133,7 @@ namespace PurchaseOrder
                     //Create seperate scope to maintaing shipment identity
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
-                        entity.usp_insertShipment("ShipReference",
+                        entity.usp_insertShipment(request.SendPORequest.PO.ShipmentArray[count].shipReferences == null ? null : string.Join(",", request.SendPORequest.PO.ShipmentArray[count].shipReferences),
                             request.SendPORequest.PO.ShipmentArray[count].packingListRequired,
                             request.SendPORequest.PO.ShipmentArray[count].blindShip,
                             request.SendPORequest.PO.ShipmentArray[count].allowConsolidation,

@@ -56,7 +56,7 @@ CREATE TABLE IF NOT EXISTS TaxInformation (
 
 CREATE TABLE IF NOT EXISTS Shipment (
   Id INT AUTO_INCREMENT PRIMARY KEY,
-  ShipReference VARCHAR(64),
+  ShipReference VARCHAR(129),
   PackingListRequired BOOL NOT NULL,
   BlindShip BOOL NOT NULL,
   AllowConsolidation BOOL NOT NULL,
@@ -64,6 +64,9 @@ CREATE TABLE IF NOT EXISTS Shipment (
   Comments TEXT,
   PurchaseOrderId INT
 );
+
+-- A shipment's references (at most two) are kept together, separated by a comma; this widens a table made before.
+ALTER TABLE Shipment MODIFY ShipReference VARCHAR(129);
 
 CREATE TABLE IF NOT EXISTS ShipTo (
   Id INT AUTO_INCREMENT PRIMARY KEY,
@@ -290,7 +293,7 @@ CREATE OR REPLACE PROCEDURE usp_insertTaxInformation(IN taxid VARCHAR(64), IN ta
 INSERT INTO TaxInformation (TaxId, TaxType, TaxExempt, TaxJurisdiction, TaxAmount, PurchaseOrderId)
 VALUES (taxid, taxType, taxExempt, taxJurisdiction, taxAmount, purchaseOrderId) //
 
-CREATE OR REPLACE PROCEDURE usp_insertShipment(IN shipReference VARCHAR(64), IN packingListRequired BOOL, IN blindShip BOOL,
+CREATE OR REPLACE PROCEDURE usp_insertShipment(IN shipReference VARCHAR(129), IN packingListRequired BOOL, IN blindShip BOOL,
   IN allowConsolidation BOOL, IN customerPickup BOOL, IN comments TEXT, IN purchaseOrderId INT, OUT shipmentRet INT)
 BEGIN
   INSERT INTO Shipment (ShipReference, PackingListRequired, BlindShip, AllowConsolidation, CustomerPickup, Comments, PurchaseOrderId)

@@ -687,6 +687,10 @@ namespace PromoStandards.Purchase.Contract {
     public partial class Shipment {
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("shipReferences")]
+        public string[] shipReferences;
+        
+        /// <remarks/>
         public string comments;
         
         /// <remarks/>
