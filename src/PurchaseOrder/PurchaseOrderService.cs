@@ -56,7 +56,7 @@ namespace PurchaseOrder
 
                 var lastIndex = new System.Data.Entity.Core.Objects.ObjectParameter("LastIndex", typeof(int));
                 var digiProofIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("DigiProofIdentity", typeof(int));
-                var poIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("lastIndex", typeof(int));
+                var contactIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("lastIndex", typeof(int));
                 var shipmentIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("shipmentRet", typeof(int));
                 var thirdPartyIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("tpRet", typeof(int));
                 var shipToIdentity = new System.Data.Entity.Core.Objects.ObjectParameter("shipTo", typeof(int));
@@ -94,11 +94,11 @@ namespace PurchaseOrder
                             request.SendPORequest.PO.OrderContactArray[count].accountName,
                             request.SendPORequest.PO.OrderContactArray[count].accountNumber,
                             Convert.ToInt32(lastIndex.Value),
-                            poIdentity);
+                            contactIdentity);
 
                         //Add Contact Detail
                         entities.usp_insertContactDetail(
-                            Convert.ToInt32(poIdentity.Value), 0, 0,
+                            Convert.ToInt32(contactIdentity.Value), 0, 0,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.attentionTo,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.companyName,
                             request.SendPORequest.PO.OrderContactArray[count].ContactDetails.address1,
