@@ -24,7 +24,6 @@ namespace PurchaseOrder
         {
             try
             {
-                getSupportedOrderTypesResponse1 response = new getSupportedOrderTypesResponse1();
                 GetSupportedOrderTypesResponse getOrderTypesResponse = new GetSupportedOrderTypesResponse();
                 OrderTypeType[] supportedOrderType = new OrderTypeType[4];
                 int index = 0;
@@ -151,7 +150,7 @@ namespace PurchaseOrder
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountName,
                             request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountNumber,
                             Convert.ToInt32(shipmentIdentity.Value),
-                            thirdPartyIdentity).ToList<usp_insertThirdPartyAccount_Result1>(); ;
+                            thirdPartyIdentity).ToList();
                     }
 
 
@@ -313,7 +312,7 @@ namespace PurchaseOrder
                                 {
                                     //Decoration
                                     innerInner.usp_insertDecoration(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].decorationId, request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].decorationName,
-                                   Convert.ToInt32(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].locationId),
+                                   request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].locationId,
                                    decorationIdentity);
                                     //Artwork 
                                     innerInner.usp_insertArtwork(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.refArtworkId,
@@ -395,11 +394,9 @@ namespace PurchaseOrder
                 }
 
                 //Generate Response
-                var response = new sendPOResponse1();
                 var sendPOResponse = new SendPOResponse();
                 sendPOResponse.transactionId = Convert.ToString(lastIndex.Value);
-                response = new sendPOResponse1(sendPOResponse);
-                return response;
+                return new sendPOResponse1(sendPOResponse);
             }
             catch (Exception err)
             {
