@@ -86,7 +86,7 @@ namespace PurchaseOrder
                 {
 
                     //Insert Contact Detail - Inserting the contacts related to particular order
-                    for (var count = 0; count < (request.SendPORequest.PO.OrderContactArray?.Count(c => true) ?? 0); count++)
+                    for (var count = 0; count < (request.SendPORequest.PO.OrderContactArray?.Length ?? 0); count++)
                     {
                         entities.usp_InsertContact(
                             request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Art ? "Art" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Bill ? "Bill" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Expeditor ? "Expeditor" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Order ? "Order" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Sales ? "Sales" : request.SendPORequest.PO.OrderContactArray[count].contactType == ContactContactType.Sold ? "Sold" : "",
@@ -118,16 +118,16 @@ namespace PurchaseOrder
 
 
                 //Inserting Tax Info related to order
-                for (var count = 0; count < (request.SendPORequest.PO.TaxInformationArray?.Count(c => true) ?? 0); count++)
+                for (var count = 0; count < (request.SendPORequest.PO.TaxInformationArray?.Length ?? 0); count++)
                 {
-                    for (var recCount = 0; recCount < request.SendPORequest.PO.TaxInformationArray[count].taxJurisdiction.Count(c => true); recCount++)
+                    for (var recCount = 0; recCount < request.SendPORequest.PO.TaxInformationArray[count].taxJurisdiction.Length; recCount++)
                     {
                         db.usp_insertTaxInformation(request.SendPORequest.PO.TaxInformationArray[count].taxId, request.SendPORequest.PO.TaxInformationArray[count].taxType == TaxInformationTaxType.HstGst ? "HstGst" : request.SendPORequest.PO.TaxInformationArray[count].taxType == TaxInformationTaxType.Pst ? "Pst" : request.SendPORequest.PO.TaxInformationArray[count].taxType == TaxInformationTaxType.SalesTax ? "SalesTax" : "", request.SendPORequest.PO.TaxInformationArray[count].taxExempt, request.SendPORequest.PO.TaxInformationArray[count].taxJurisdiction[recCount], request.SendPORequest.PO.TaxInformationArray[count].taxAmount, Convert.ToInt32(lastIndex.Value));
                     }
                 }
 
                 //Shipment Details
-                for (var count = 0; count < request.SendPORequest.PO.ShipmentArray.Count(c => true); count++)
+                for (var count = 0; count < request.SendPORequest.PO.ShipmentArray.Length; count++)
                 {
                     //Create seperate scope to maintaing shipment identity
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
@@ -217,14 +217,14 @@ namespace PurchaseOrder
                 //Add Digital Proof Address
                 if (request.SendPORequest.PO.DigitalProof?.required == true)
                 {
-                    for (var count = 0; count < request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray.Count(predicate: c => true); count++)
+                    for (var count = 0; count < request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray.Length; count++)
                     {
                         db.usp_InsertDigitalProofAddress(request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray[count].type.ToString(), request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray[count].email, request.SendPORequest.PO.DigitalProof.DigitalProofAddressArray[count].lineItemGroupingId, Convert.ToInt32(digiProofIdentity.Value));
                     }
                 }
 
                 //Line Item Details
-                for (var count = 0; count < request.SendPORequest.PO.LineItemArray.Count(predicate: c => true); count++)
+                for (var count = 0; count < request.SendPORequest.PO.LineItemArray.Length; count++)
                 {
                     //Insert Line Item
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
@@ -274,7 +274,7 @@ namespace PurchaseOrder
 
 
                         //Charges
-                        for (var chargeCount = 0; chargeCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray?.Count(predicate: c => true) ?? 0); chargeCount++)
+                        for (var chargeCount = 0; chargeCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray?.Length ?? 0); chargeCount++)
                         {
                             entity.usp_insertCharge(
                                 request.SendPORequest.PO.LineItemArray[count].Configuration.ChargeArray[chargeCount].chargeId.ToString(),
@@ -298,7 +298,7 @@ namespace PurchaseOrder
 
 
                         //Location configuration
-                        for (var locationCount = 0; locationCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray?.Count(predicate: c => true) ?? 0); locationCount++)
+                        for (var locationCount = 0; locationCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray?.Length ?? 0); locationCount++)
                         {
                             entity.usp_insertLocation(
                                 request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].locationLinkId,
@@ -306,7 +306,7 @@ namespace PurchaseOrder
                                 request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].locationName,
                                 Convert.ToInt32(configurationIdentity.Value));
 
-                            for (var decorationCount = 0; decorationCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray.Count(predicate: c => true); decorationCount++)
+                            for (var decorationCount = 0; decorationCount < request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray.Length; decorationCount++)
                             {
                                 using (var innerInner = new BrivoVioPurchaseOrdersEntities())
                                 {
@@ -324,7 +324,7 @@ namespace PurchaseOrder
 
 
                                     //Artwork file
-                                    for (var artworkCount = 0; artworkCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray?.Count(predicate: c => true) ?? 0); artworkCount++)
+                                    for (var artworkCount = 0; artworkCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray?.Length ?? 0); artworkCount++)
                                     {
                                         innerInner.usp_insertArtworkFile(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].fileName, request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].fileLocation, request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].transportMechanism.ToString(), request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.ArtworkFileArray[artworkCount].artworkType.ToString(), Convert.ToInt32(artworkIdentity.Value));
                                     }
@@ -341,7 +341,7 @@ namespace PurchaseOrder
                                     //Layers
                                     if (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers != null)
                                     innerInner.insert_Layers(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.colorSystem.ToString(), Convert.ToInt32(artworkIdentity.Value), layerIdentity);
-                                    for (var layerCount = 0; layerCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers?.LayerOrStopArray.Count(predicate: c => true) ?? 0); layerCount++)
+                                    for (var layerCount = 0; layerCount < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers?.LayerOrStopArray.Length ?? 0); layerCount++)
                                     {
                                         innerInner.usp_InsertLayerOrStop(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].nameOrNumber,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.Layers.LayerOrStopArray[layerCount].description,
@@ -350,7 +350,7 @@ namespace PurchaseOrder
 
 
                                     //Typeset
-                                    for (var typeSet = 0; typeSet < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray?.Count(predicate: c => true) ?? 0); typeSet++)
+                                    for (var typeSet = 0; typeSet < (request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray?.Length ?? 0); typeSet++)
                                     {
                                         innerInner.usp_insertTypeset(request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray[typeSet].sequenceNumber,
                                         request.SendPORequest.PO.LineItemArray[count].Configuration.LocationArray[locationCount].DecorationArray[decorationCount].Artwork.TypesetArray[typeSet].value,
@@ -368,7 +368,7 @@ namespace PurchaseOrder
                     //Part
                     using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
-                        for (var partCount = 0; partCount < (request.SendPORequest.PO.LineItemArray[count].PartArray?.Count(predicate: c => true) ?? 0); partCount++)
+                        for (var partCount = 0; partCount < (request.SendPORequest.PO.LineItemArray[count].PartArray?.Length ?? 0); partCount++)
                         {
                             entity.usp_insertPart(request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].partGroup,
                                 request.SendPORequest.PO.LineItemArray[count].PartArray[partCount].partId,
