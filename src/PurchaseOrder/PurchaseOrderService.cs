@@ -143,35 +143,36 @@ namespace PurchaseOrder
                     }
 
                     if (request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount != null)
-                    using (var entity = new BrivoVioPurchaseOrdersEntities())
                     {
-                        //Third Party Account Info
-                        entity.usp_insertThirdPartyAccount(
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountName,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountNumber,
-                            Convert.ToInt32(shipmentIdentity.Value),
-                            thirdPartyIdentity).ToList();
-                    }
+                        using (var entity = new BrivoVioPurchaseOrdersEntities())
+                        {
+                            //Third Party Account Info
+                            entity.usp_insertThirdPartyAccount(
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountName,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.accountNumber,
+                                Convert.ToInt32(shipmentIdentity.Value),
+                                thirdPartyIdentity).ToList();
+                        }
 
 
-                    if (request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount != null)
-                    using (var entity = new BrivoVioPurchaseOrdersEntities())
-                    {
-                        //Third Party Additional Inofrmation
-                        entity.usp_insertContactDetail(0, Convert.ToInt32(thirdPartyIdentity.Value), 0,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.attentionTo,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.companyName,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address1,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address2,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address3,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.city,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.region,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.postalCode,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.country,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.email,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.phone,
-                            request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.comments);
-                        entity.SaveChanges();
+                        using (var entity = new BrivoVioPurchaseOrdersEntities())
+                        {
+                            //Third Party Additional Inofrmation
+                            entity.usp_insertContactDetail(0, Convert.ToInt32(thirdPartyIdentity.Value), 0,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.attentionTo,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.companyName,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address1,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address2,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.address3,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.city,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.region,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.postalCode,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.country,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.email,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.phone,
+                                request.SendPORequest.PO.ShipmentArray[count].ThirdPartyAccount.ContactDetails.comments);
+                            entity.SaveChanges();
+                        }
                     }
 
                     
